@@ -14,12 +14,11 @@ namespace DevExpress.Web.ASPxMenu
     [ParseChildren(true)]
     public class ASPxMenu : Control
     {
-        MenuItemCollection items = new MenuItemCollection();
-        public MenuItemCollection Items { get { return items; } }
+        public MenuItemCollection Items { get; } = new MenuItemCollection();
 
         protected override void Render(HtmlTextWriter writer)
         {
-            RenderItems(writer, items);
+            RenderItems(writer, Items);
         }
 
         static void RenderItems(HtmlTextWriter writer, MenuItemCollection list)
@@ -38,8 +37,7 @@ namespace DevExpress.Web.ASPxMenu
 
     public class MenuItem
     {
-        MenuItemCollection items = new MenuItemCollection();
-        public MenuItemCollection Items { get { return items; } }
+        public MenuItemCollection Items { get; } = new MenuItemCollection();
         public string Name { get; set; }
         public string Text { get; set; }
         public bool Visible { get; set; } = true;
