@@ -19,8 +19,8 @@ check() {
 all="System Users Management Reports"
 check "a right matches its item, ignoring case" "$(page rights=manage)" Management "System Users Reports"
 check "a super user sees every item" "$(page super=1)" "$all" ""
-check "nobody signed in sees no item" "$(curl -s $url/src/Default.aspx)" "" "$all"
-check "a child stays hidden under a hidden parent" "$(page rights=users)" "" "$all"
+check "nobody signed in sees no item" "$(curl -s $url/src/Default.aspx)" Copyright "$all"
+check "a child stays hidden under a hidden parent" "$(page rights=users)" Copyright "$all"
 check "the footer shows both labels" "$(curl -s $url/src/Default.aspx)" "Copyright Contact" ""
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]
