@@ -1,8 +1,3 @@
-using System.Data.SqlClient;
-using System.Xml.XPath;
-using System.Xml.Xsl;
-
-
 public partial class Header {
 
     /// <summary>
